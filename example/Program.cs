@@ -1,0 +1,19 @@
+using System;
+
+namespace Example
+{
+    // One short example per part: mono example/bin/Debug/net48/Example.exe <part>
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            switch (args.Length > 0 ? args[0] : string.Empty)
+            {
+                case "app": AppExample.Run(); return 0;
+                default:
+                    Console.Error.WriteLine("usage: Example.exe app");
+                    return 2;
+            }
+        }
+    }
+}
