@@ -10,8 +10,9 @@ namespace Example
             switch (args.Length > 0 ? args[0] : string.Empty)
             {
                 case "app": AppExample.Run(); return 0;
+                case "tally": TallyExample.Run(); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example.exe app");
+                    Console.Error.WriteLine("usage: Example.exe app|tally");
                     return 2;
             }
         }

@@ -392,7 +392,7 @@ namespace Norvoto.Data.TallyClient
             if (_ConnectionString == null && TallyConfig != null) _ConnectionString = new TallyConnection(TallyConfig.Server);
             else if (_ConnectionString == null) _ConnectionString = new TallyConnection("localhost:9000");
 
-            _CommandText = SQL;
+            _CommandText = ToStringXML(SQL);
             _CommandType = CMDTypeEnum.SQL;
 
             try
@@ -617,6 +617,8 @@ namespace Norvoto.Data.TallyClient
                 Add(kvp.Value);
 
             }
+            foreach (KeyValuePair<string, TUnit> kvp in AUnit)
+                Add(kvp.Value);
             foreach (KeyValuePair<string, TProduct> kvp in AProduct)
             {
                 Add(kvp.Value);
@@ -907,7 +909,7 @@ namespace Norvoto.Data.TallyClient
 
         protected virtual string GetTranscationHeadRequest(TTransaction TT)
         {
-            if (TT.TranDetails == null && (TT.TranDetails.Count == 0 || TT.TranDetails.Count < 2))
+            if (TT.TranDetails == null || (TT.TranDetails.Count == 0 || TT.TranDetails.Count < 2))
             {
                 throw new NullReferenceException("TranDetails can't be null or less then 2 records");
             }

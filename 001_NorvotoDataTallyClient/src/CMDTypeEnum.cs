@@ -1,0 +1,8 @@
+namespace Norvoto.Data.TallyClient
+{
+    public enum CMDTypeEnum
+    {
+        SQL,
+        SOAP
+    }
+}

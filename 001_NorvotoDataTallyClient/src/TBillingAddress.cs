@@ -1,0 +1,11 @@
+namespace Norvoto.Data.TallyClient
+{
+    public class TBillingAddress
+    {
+        public string Name { get; set; }
+        public string Address1 { get; set; }
+        public string Address2 { get; set; }
+        public string Address3 { get; set; }
+        public string Address4 { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Norvoto.Data.TallyClient
+{
+    public class TGodown
+    {
+        public string Name { get; set; }
+    }
+}

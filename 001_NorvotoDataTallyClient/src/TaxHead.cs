@@ -1,0 +1,10 @@
+namespace Norvoto.Data.TallyClient
+{
+    public enum TaxHead
+    {
+        None,
+        ServiceTax,
+        EducationCess,
+        SecondryEducationCess
+    }
+}
