@@ -11,8 +11,9 @@ namespace Example
             {
                 case "app": AppExample.Run(); return 0;
                 case "tally": TallyExample.Run(); return 0;
+                case "messagebox": MessageBoxExample.Run(); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example.exe app|tally");
+                    Console.Error.WriteLine("usage: Example.exe app|tally|messagebox");
                     return 2;
             }
         }

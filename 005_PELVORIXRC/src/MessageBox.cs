@@ -391,6 +391,52 @@ namespace PELVORIX.RC
             return _buttonResult;
 
         }
+        /// <summary>
+        /// Format message box having a message, caption, messageboxbuttons, icon, animation style
+        /// </summary>
+        /// <param name="message">message need to be shown</param>
+        /// <param name="title">title of the window</param>
+        /// <param name="buttons">buttons to be included in the message box</param>
+        /// <param name="icon">icon to be shown in message box</param>
+        /// <param name="style">animation the box opens with</param>
+        /// <returns></returns>
+        public static DialogResult Show(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon, AnimateStyle style)
+        {
+            _msgBox = new MessageBox();
+
+            _msgBox._lblMessage.Text = message;
+            _msgBox._lblTitle.Text = "PELVORIX";
+            _msgBox.defaultbuttonvalue = 0;
+
+            InitButtons(buttons);
+            InitIcon(icon);
+
+            Size formSize = MessageSize(message);
+            _msgBox.Size = formSize;
+            switch (style)
+            {
+                case AnimateStyle.SlideDown:
+                    _msgBox.Height = 0;
+                    break;
+                case AnimateStyle.FadeIn:
+                    _msgBox.Opacity = 0;
+                    break;
+                case AnimateStyle.ZoomIn:
+                    _msgBox.Size = new Size(formSize.Width + 170, formSize.Height + 170);
+                    break;
+            }
+
+            _timer = new Timer();
+            _timer.Interval = 1;
+            _timer.Tag = new AnimateMsgBox(formSize, style);
+            _timer.Tick += new EventHandler(timer_Tick);
+            _timer.Start();
+
+            _msgBox.ShowDialog();
+            MessageBeep(0);
+            return _buttonResult;
+
+        }
         
         /// <summary>
         /// Size of the message box
@@ -425,8 +471,8 @@ namespace PELVORIX.RC
                     }
                     else
                     {
-                        _timer.Stop();
-                        _timer.Dispose();
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
                 case AnimateStyle.FadeIn:
@@ -439,8 +485,8 @@ namespace PELVORIX.RC
                     }
                     else
                     {
-                        _timer.Stop();
-                        _timer.Dispose();
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
                 case AnimateStyle.ZoomIn:
@@ -455,6 +501,11 @@ namespace PELVORIX.RC
                     {
                         _msgBox.Height -= 17; // decrement by 17, but can be anything
                         _msgBox.Invalidate();
+                    }
+                    if (_msgBox.Width <= obj.FormSize.Width && _msgBox.Height <= obj.FormSize.Height)
+                    {
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
             }
