@@ -10,10 +10,13 @@ namespace Example
             switch (args.Length > 0 ? args[0] : string.Empty)
             {
                 case "app": AppExample.Run(); return 0;
+                case "appdb": AppDatabaseExample.Run(); return 0;
+                case "dal": DalExample.Run(); return 0;
+                case "linq": LinqExample.Run(); return 0;
                 case "tally": TallyExample.Run(); return 0;
                 case "messagebox": MessageBoxExample.Run(); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example.exe app|tally|messagebox");
+                    Console.Error.WriteLine("usage: Example.exe app|appdb|dal|linq|tally|messagebox");
                     return 2;
             }
         }

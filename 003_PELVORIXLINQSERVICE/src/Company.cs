@@ -343,7 +343,7 @@ namespace PELVORIX.LINQSERVICE
 		/// instance already attached to a DataContext. Give a different company a new object
 		/// instead.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

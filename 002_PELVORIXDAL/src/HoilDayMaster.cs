@@ -1,0 +1,13 @@
+namespace PELVORIX.DAL
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A holiday.
+    /// </summary>
+    public class HoilDayMaster
+    {
+        public int Id { get; set; }
+    }
+}
