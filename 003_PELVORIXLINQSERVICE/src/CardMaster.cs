@@ -89,7 +89,7 @@ namespace PELVORIX.LINQSERVICE
 		/// Database-generated, and only half of the primary key; the other half is CompanyRefId, so
 		/// Id alone does not identify the row here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
