@@ -93,7 +93,7 @@ namespace PELVORIX.LINQSERVICE
 		/// Identity value produced by the database and copied back after insert through
 		/// AutoSync.OnInsert. Setting it on a new return line has no effect on the stored key.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
