@@ -262,7 +262,7 @@ namespace PELVORIX.LINQSERVICE
 		/// The database assigns Id as an identity value on insert. Together with CompanyRefId it
 		/// forms the primary key, so a new row reads 0 here until it has been submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
