@@ -139,7 +139,7 @@ public class PurchaseReturnDetail : INotifyPropertyChanging, INotifyPropertyChan
 	/// <summary>
 	/// Part of a two-column primary key; see CompanyRefId.
 	/// </summary>
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 	public int Id
 	{
 		get
