@@ -230,7 +230,7 @@ namespace PELVORIX.LINQSERVICE
 		/// Id alone does not identify the row. CompanyRefId is the second half of the primary key,
 		/// so lookups and attaches need both values.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
