@@ -119,7 +119,7 @@ namespace PELVORIX.LINQSERVICE
 		/// The server assigns this identity value. AutoSync.OnInsert reads it back after the
 		/// insert, so any value set on a new row before submitting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
