@@ -50,7 +50,7 @@ namespace PELVORIX.LINQSERVICE
 		/// The key is the pair Id and CompanyRefId. The database assigns Id on insert, and a new
 		/// object holds 0 until it is set.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
