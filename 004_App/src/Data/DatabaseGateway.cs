@@ -14,18 +14,20 @@ namespace App.Data
 
         public void DecryptFile(string sourcePath, string destinationPath)
         {
+            FileStream input = null;
+            FileStream output = null;
             try
             {
                 string key = App.Config.ResourceStrings.GetKey();
                 UnicodeEncoding encoding = new UnicodeEncoding();
                 byte[] keyBytes = encoding.GetBytes(key);
 
-                FileStream input = new FileStream(sourcePath, FileMode.Open);
+                input = new FileStream(sourcePath, FileMode.Open);
                 RijndaelManaged rijndael = new RijndaelManaged();
 
                 CryptoStream cryptoStream = new CryptoStream(input, rijndael.CreateDecryptor(keyBytes, keyBytes), CryptoStreamMode.Read);
 
-                FileStream output = new FileStream(destinationPath, FileMode.Create);
+                output = new FileStream(destinationPath, FileMode.Create);
 
                 int value;
                 while ((value = cryptoStream.ReadByte()) != -1)
@@ -39,21 +41,28 @@ namespace App.Data
             catch
             {
             }
+            finally
+            {
+                if (output != null) output.Close();
+                if (input != null) input.Close();
+            }
         }
         public void DecryptFileAlternate(string sourcePath, string destinationPath)
         {
+            FileStream input = null;
+            FileStream output = null;
             try
             {
                 string key = App.Config.ResourceStrings.GetSalt();
                 UnicodeEncoding encoding = new UnicodeEncoding();
                 byte[] keyBytes = encoding.GetBytes(key);
 
-                FileStream input = new FileStream(sourcePath, FileMode.Open);
+                input = new FileStream(sourcePath, FileMode.Open);
                 RijndaelManaged rijndael = new RijndaelManaged();
 
                 CryptoStream cryptoStream = new CryptoStream(input, rijndael.CreateDecryptor(keyBytes, keyBytes), CryptoStreamMode.Read);
 
-                FileStream output = new FileStream(destinationPath, FileMode.Create);
+                output = new FileStream(destinationPath, FileMode.Create);
 
                 int value;
                 while ((value = cryptoStream.ReadByte()) != -1)
@@ -66,6 +75,11 @@ namespace App.Data
             }
             catch
             {
+            }
+            finally
+            {
+                if (output != null) output.Close();
+                if (input != null) input.Close();
             }
         }
 
@@ -74,34 +88,45 @@ namespace App.Data
             Connection = new SqlConnection(App.Config.ResourceStrings.GetConnectionString());
             
 
-            if (Connection.State != ConnectionState.Open)
+            try
             {
-                Connection.Open();
+                if (Connection.State != ConnectionState.Open)
+                {
+                    Connection.Open();
+                }
+
+                SqlCommand command = new SqlCommand();
+                command = new SqlCommand(sql, Connection);
+                command.CommandTimeout = 2000000000;
+                command.ExecuteNonQuery();
             }
-
-            SqlCommand command = new SqlCommand();
-            command = new SqlCommand(sql, Connection);
-            command.CommandTimeout = 2000000000;
-            command.ExecuteNonQuery();
-
-            Connection.Close();
+            finally
+            {
+                Connection.Close();
+            }
         }
         public DataSet QueryDataSet(string sql)
         {
             Connection = new SqlConnection(App.Config.ResourceStrings.GetConnectionString());
             
-            if (Connection.State != ConnectionState.Open)
+            try
             {
-                Connection.Open();
-            }
-            SqlDataAdapter adapter = new SqlDataAdapter(sql, Connection);
-            adapter.SelectCommand.CommandTimeout = 5000;
+                if (Connection.State != ConnectionState.Open)
+                {
+                    Connection.Open();
+                }
+                SqlDataAdapter adapter = new SqlDataAdapter(sql, Connection);
+                adapter.SelectCommand.CommandTimeout = 5000;
             
-            DataSet dataSet = new DataSet();
-            dataSet.Clear();
-            adapter.Fill(dataSet, App.Config.ResourceStrings.GetTableName());
-            Connection.Close();
-            return dataSet;
+                DataSet dataSet = new DataSet();
+                dataSet.Clear();
+                adapter.Fill(dataSet, App.Config.ResourceStrings.GetTableName());
+                return dataSet;
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
     }
 }
