@@ -26,8 +26,8 @@ namespace PELVORIX.RC
         private const int CS_DROPSHADOW = 0x20000;
         private static MessageBox _msgBox;
         /// <summary>
-        /// Holds the choice made in the last shown box; Show returns it once ShowDialog comes back,
-        /// and closing with btnclose does not write it.
+        /// Holds the choice made in the box being shown; each new box resets it to None, Show returns
+        /// it once ShowDialog comes back, and closing with btnclose does not write it.
         /// </summary>
         private static DialogResult _buttonResult = DialogResult.None;
         private static Timer _timer;
@@ -102,6 +102,7 @@ namespace PELVORIX.RC
             // disable creating objects by using default constructor
 
             InitializeComponent();
+            _buttonResult = DialogResult.None;
 
 
             // Right-to-left flow puts the first button in _buttonCollection at the right edge, so
@@ -231,11 +232,12 @@ namespace PELVORIX.RC
         void MessageBoxTemp_Load(object sender, EventArgs e)
         {
             // This guard covers the overloads that add no buttons; with buttons present,
-            // defaultbuttonvalue must still be below the count, for example 0 or 1 for YesNo.
+            // a defaultbuttonvalue not below the count falls back to the first button.
             if (_msgBox._buttonCollection.Count != 0)
             {
-                _msgBox._buttonCollection[defaultbuttonvalue].Select();
-                _msgBox._buttonCollection[defaultbuttonvalue].Focus();
+                int index = defaultbuttonvalue < _msgBox._buttonCollection.Count ? defaultbuttonvalue : 0;
+                _msgBox._buttonCollection[index].Select();
+                _msgBox._buttonCollection[index].Focus();
             }
         }
         protected override void OnPaint(PaintEventArgs e)
