@@ -113,7 +113,7 @@ namespace PELVORIX.LINQSERVICE
 			this._DepartmentRateNameMaster = default(EntityRef<DepartmentRateNameMaster>);
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

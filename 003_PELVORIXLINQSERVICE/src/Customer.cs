@@ -334,7 +334,7 @@ namespace PELVORIX.LINQSERVICE
 		/// Id and CompanyRefId both carry IsPrimaryKey, so the row's identity is the pair and not
 		/// Id alone. Every child set except SaleMasters joins on both columns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

@@ -57,7 +57,7 @@ namespace PELVORIX.LINQSERVICE
     /// <summary>
     /// The database assigns this identity value on insert.
     /// </summary>
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
     public int Id
     {
       get

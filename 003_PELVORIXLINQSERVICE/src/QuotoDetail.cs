@@ -259,7 +259,7 @@ namespace PELVORIX.LINQSERVICE
 		/// The database assigns Id on insert, so a new line holds 0 until SubmitChanges writes the
 		/// generated identity back.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

@@ -44,7 +44,7 @@ namespace PELVORIX.LINQSERVICE
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		[Column(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[Column(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

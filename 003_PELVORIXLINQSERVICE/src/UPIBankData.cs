@@ -54,7 +54,7 @@ namespace PELVORIX.LINQSERVICE
 		/// IDENTITY means the database assigns Id on insert; LINQ to SQL reads it back after
 		/// SubmitChanges, and any value set before insert is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

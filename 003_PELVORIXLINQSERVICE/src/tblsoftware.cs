@@ -65,7 +65,7 @@ namespace PELVORIX.LINQSERVICE
 		/// Id and CompanyRefId are both marked as key, so a row is identified by the pair. The
 		/// database fills Id on insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
