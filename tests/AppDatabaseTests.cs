@@ -51,12 +51,14 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_failing_statement_reaches_the_gateway_caller_as_SqlException()
+        public void A_failing_statement_reaches_the_gateway_caller_as_SqlException_and_closes_the_connection()
         {
             DatabaseGateway gateway = new DatabaseGateway();
 
             SqlException execute = Assert.Throws<SqlException>(() => gateway.ExecuteCommand("INSERT INTO [Missing] DEFAULT VALUES"));
+            Assert.Equal(ConnectionState.Closed, DatabaseGateway.Connection.State);
             SqlException query = Assert.Throws<SqlException>(() => gateway.QueryDataSet("SELECT * FROM [Missing]"));
+            Assert.Equal(ConnectionState.Closed, DatabaseGateway.Connection.State);
 
             Assert.Contains("no such table", execute.Errors[0].Message);
             Assert.Contains("no such table", query.Errors[0].Message);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using App.Config;
@@ -53,6 +54,22 @@ namespace Backend.Tests
             string target = Path.Combine(_dir, "plain.bin");
             new DatabaseGateway().DecryptFileAlternate(Encrypt(ResourceStrings.GetSalt(), plain), target);
             Assert.Equal(plain, File.ReadAllBytes(target));
+        }
+
+        // A damaged file fails its padding check; both files are released, so the partial target can be removed.
+        [Fact]
+        public void DamagedSourceFileLeavesNoFileOpen()
+        {
+            byte[] encrypted = File.ReadAllBytes(Encrypt(ResourceStrings.GetKey(), Bytes(100)));
+            string source = Path.Combine(_dir, "damaged.enc"), target = Path.Combine(_dir, "partial.bin");
+            File.WriteAllBytes(source, encrypted.Take(encrypted.Length - 1).ToArray());
+            var gateway = new DatabaseGateway();
+            gateway.DecryptFile(source, target);
+            gateway.DecryptFileAlternate(source, target);
+            using (new FileStream(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (new FileStream(target, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
         }
 
         [Fact]

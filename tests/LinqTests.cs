@@ -75,6 +75,34 @@ namespace Backend.Tests
             }
         }
 
+        // Keys of IDENTITY columns are left to the database and read back after the insert.
+        [Fact]
+        public void InsertedRowsGetTheirIdentityFromTheDatabase()
+        {
+            string connection = Database();
+            int companyId;
+            using (var db = new PELVORIXDataContext(connection))
+            {
+                var company = NewCompany("Identity Shop");
+                var units = new[] { "Kg", "Litre" }.Select(name => new UOM { UOMNAME = name, Company = company, Created_By = "test", Modified_By = "test", Created_Date = Now, Modified_Date = Now }).ToList();
+                var counters = new[] { "A", "B" }.Select(code => new tbltempcounter { code = code, Edate = "2024-04-01", msg = "", Created_By = "test", Modified_By = "test", Created_Date = Now, Modified_Date = Now }).ToList();
+                db.Companies.InsertOnSubmit(company);
+                db.SubmitChanges();
+                companyId = company.Id;
+                counters.ForEach(c => c.CompanyRefId = companyId);
+                db.tbltempcounters.InsertAllOnSubmit(counters);
+                db.SubmitChanges();
+
+                Assert.Equal(2, units.Select(u => u.Id).Where(id => id != 0).Distinct().Count());
+                Assert.Equal(2, counters.Select(c => c.Id).Where(id => id != 0).Distinct().Count());
+            }
+
+            using (var db = new PELVORIXDataContext(connection))
+            {
+                Assert.Equal(new[] { "Kg", "Litre" }, db.UOMs.Where(u => u.CompanyRefId == companyId).OrderBy(u => u.Id).Select(u => u.UOMNAME));
+            }
+        }
+
         [Fact]
         public void UpdateOfARowChangedSinceItWasReadIsRefused()
         {

@@ -124,6 +124,33 @@ namespace Backend.Tests
             Assert.Equal(expected, result);
         }
 
+        // A default button past the box's buttons gives the focus to the first button.
+        [Fact]
+        public void DefaultButtonPastTheButtonsFocusesTheFirst()
+        {
+            string active = null;
+            DialogResult result = Drive(() => Box.Show("Saved", "Title", Box.MessageBoxButtons.OK, Box.MessageBoxIcon.Information, Box.MessageBoxDefaultButton.Button2), box =>
+            {
+                active = (box.ActiveControl as MsgButton)?.ButtonText;
+                return Click(box, "OK");
+            });
+            Assert.Equal("OK", active);
+            Assert.Equal(DialogResult.OK, result);
+        }
+
+        // A box closed with its close button returns None, not the choice made in an earlier box.
+        [Fact]
+        public void ClosedBoxReturnsNoneAfterAnEarlierChoice()
+        {
+            Assert.Equal(DialogResult.Yes, Drive(() => Box.Show("First", "Title", Box.MessageBoxButtons.YesNo), box => Click(box, "Yes")));
+            DialogResult result = Drive(() => Box.Show("Second", "Title", Box.MessageBoxButtons.YesNo), box =>
+            {
+                Find<Button>(box, "btnclose").PerformClick();
+                return true;
+            });
+            Assert.Equal(DialogResult.None, result);
+        }
+
         // The animated box runs from its start state (height 0, opacity 0, 170 px larger) to the box
         // size, within one 17 px step, at full opacity, and returns the clicked button, also right after
         // a box of another style was closed while its own animation still ran.
