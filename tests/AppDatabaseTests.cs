@@ -1,4 +1,4 @@
-// App database job (PLAN job 9): DatabaseGateway against the SQL Server stand-in.
+// App database job: DatabaseGateway against the SQL Server stand-in.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // PLAN job 8: DatabaseGateway.DecryptFile / DecryptFileAlternate with the code's own keys.
+    // DatabaseGateway.DecryptFile / DecryptFileAlternate with the code's own keys.
     public class DecryptionTests : IDisposable
     {
         private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
