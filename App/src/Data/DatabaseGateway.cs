@@ -95,8 +95,7 @@ namespace App.Data
                     Connection.Open();
                 }
 
-                SqlCommand command = new SqlCommand();
-                command = new SqlCommand(sql, Connection);
+                SqlCommand command = new SqlCommand(sql, Connection);
                 command.CommandTimeout = 2000000000;
                 command.ExecuteNonQuery();
             }
