@@ -56,16 +56,16 @@ namespace Backend.Tests
             Assert.Equal(plain, File.ReadAllBytes(target));
         }
 
-        // A damaged file fails its padding check; both files are released, so the partial target can be removed.
+        // A damaged file fails its padding check: the caller is told, and both files are released, so the partial target can be removed.
         [Fact]
-        public void DamagedSourceFileLeavesNoFileOpen()
+        public void DamagedSourceFileThrowsAndLeavesNoFileOpen()
         {
             byte[] encrypted = File.ReadAllBytes(Encrypt(ResourceStrings.GetKey(), Bytes(100)));
             string source = Path.Combine(_dir, "damaged.enc"), target = Path.Combine(_dir, "partial.bin");
             File.WriteAllBytes(source, encrypted.Take(encrypted.Length - 1).ToArray());
             var gateway = new DatabaseGateway();
-            gateway.DecryptFile(source, target);
-            gateway.DecryptFileAlternate(source, target);
+            Assert.Throws<CryptographicException>(() => gateway.DecryptFile(source, target));
+            Assert.Throws<CryptographicException>(() => gateway.DecryptFileAlternate(source, target));
             using (new FileStream(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             using (new FileStream(target, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
@@ -73,12 +73,12 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void MissingSourceFileWritesNothingAndDoesNotThrow()
+        public void MissingSourceFileThrowsAndWritesNothing()
         {
             string target = Path.Combine(_dir, "never.bin");
             var gateway = new DatabaseGateway();
-            gateway.DecryptFile(Path.Combine(_dir, "missing.enc"), target);
-            gateway.DecryptFileAlternate(Path.Combine(_dir, "missing.enc"), target);
+            Assert.Throws<FileNotFoundException>(() => gateway.DecryptFile(Path.Combine(_dir, "missing.enc"), target));
+            Assert.Throws<FileNotFoundException>(() => gateway.DecryptFileAlternate(Path.Combine(_dir, "missing.enc"), target));
             Assert.False(File.Exists(target));
         }
     }

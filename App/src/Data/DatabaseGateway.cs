@@ -40,6 +40,7 @@ namespace App.Data
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -75,6 +76,7 @@ namespace App.Data
             }
             catch
             {
+                throw;
             }
             finally
             {
