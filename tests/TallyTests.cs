@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
 using System.Xml;
 using Norvoto.Data.TallyClient;
 using Xunit;
@@ -66,10 +68,11 @@ namespace Backend.Tests
             Assert.Equal("Sundry Debtors", tbl.Rows[0]["$Parent"]);
         }
 
-        // Names carrying XML and SQL characters reach the stand-in and come back whole.
+        // Names carrying XML and SQL characters, or letters beyond ASCII, reach the stand-in and come back whole.
         [Theory]
         [InlineData("Profit & Loss A/c")]
         [InlineData("O'Brien <Wholesale> \"Ltd\"")]
+        [InlineData("Café Crème")]
         public void SqlQuery_NamesWithXmlCharacters_RoundTrip(string name)
         {
             DataRow resp = Import("Company A", "All Masters", new TLedger { Name = name, Group = Group("Sundry Creditors") });
@@ -77,6 +80,10 @@ namespace Backend.Tests
             string sql = TallyCommand.SQLParser(name, null, TallyTable.Ledger, false);
             Assert.True(Command().IsExist(sql));
             Assert.Equal(name, Command().GetName(sql));
+            Assert.Contains(Command().GetListOfAccount().DataSet.Tables["LEDGER"].Rows.Cast<DataRow>(), r => (string)r["NAME"] == name);
+            XmlDocument rows = new XmlDocument();
+            rows.Load(new TallyCommand(sql, new TallyConnection("localhost:9000")).ExecuteXmlReader());
+            Assert.Contains(name, rows.InnerText);
         }
 
         // Job 2: companies.
@@ -111,6 +118,40 @@ namespace Backend.Tests
                          "<REPORTNAME>List of Accounts</REPORTNAME></REQUESTDESC></EXPORTDATA></BODY></ENVELOPE>";
             Assert.Contains(Command().FetchRecord(xml).DataSet.Tables["GROUP"].Rows.Cast<DataRow>(), r => (string)r["NAME"] == "Sundry Debtors");
             Assert.Contains(Command().GetDataReader(xml).DataSet.Tables["LEDGER"].Rows.Cast<DataRow>(), r => (string)r["NAME"] == "Profit & Loss A/c");
+
+            // A command that has imported sends the requested export, not its import once more.
+            TallyCommand cmd = Command();
+            cmd.Add(new TallyParameter { RequestName = "Import Data", ReportName = "All Masters", CompanyName = "Company B" });
+            cmd.Add(new TLedger { Name = "Export Party", Group = Group("Sundry Debtors") });
+            Assert.Equal("1", cmd.ExecuteReader().DataSet.Tables["RESPONSE"].Rows[0]["CREATED"]);
+            Assert.Contains(cmd.FetchRecord(xml).DataSet.Tables["LEDGER"].Rows.Cast<DataRow>(), r => (string)r["NAME"] == "Export Party");
+        }
+
+        // A Tally on localhost:9001 that fails each request (HTTP 500), or answers it with broken XML: the caller is told.
+        [Theory]
+        [InlineData(null, typeof(WebException))]
+        [InlineData("<ENVELOPE><BODY>", typeof(XmlException))]
+        public void FailedRequest_ReachesTheCaller(string answer, Type error)
+        {
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://localhost:9001/");
+                listener.Start();
+                Task.Run(() =>
+                {
+                    while (true)
+                    {
+                        HttpListenerResponse response = listener.GetContext().Response;
+                        if (answer == null) response.StatusCode = 500;
+                        else response.OutputStream.Write(System.Text.Encoding.UTF8.GetBytes(answer), 0, answer.Length);
+                        response.Close();
+                    }
+                });
+                string xml = "<ENVELOPE><HEADER><TALLYREQUEST>Export Data</TALLYREQUEST></HEADER><BODY><EXPORTDATA><REQUESTDESC>" +
+                             "<REPORTNAME>List of Accounts</REPORTNAME></REQUESTDESC></EXPORTDATA></BODY></ENVELOPE>";
+                Assert.Throws(error, () => Command("localhost:9001").FetchRecord(xml));
+                Assert.Throws(error, () => Command("localhost:9001").IsExist("Select $Name From Ledger"));
+            }
         }
 
         // Job 4: masters imported through Add and ExecuteReader, then found by SQL.

@@ -195,7 +195,7 @@ namespace Norvoto.Data.TallyClient
                     Request.Post();
                 }
             }
-            catch { }
+            catch { throw; }
             finally
             {
                 _SOAPText = string.Empty;
@@ -271,7 +271,7 @@ namespace Norvoto.Data.TallyClient
                                 XmlParserContext ctx = new XmlParserContext(null, nsmgr, null, XmlSpace.Default);
 
 
-                                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(resp);
+                                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(resp);
                                 MemoryStream ms = new MemoryStream(bytes);
                                 using (XmlTextReader xtr = new XmlTextReader(ms, XmlNodeType.Document, ctx))
                                 {
@@ -287,7 +287,7 @@ namespace Norvoto.Data.TallyClient
                                     }
 
 
-                                    byte[] bytes1 = System.Text.Encoding.ASCII.GetBytes(resp);
+                                    byte[] bytes1 = System.Text.Encoding.UTF8.GetBytes(resp);
                                     MemoryStream ms1 = new MemoryStream(bytes1);
                                     using (XmlTextReader xtr1 = new XmlTextReader(ms1, XmlNodeType.Document, ctx))
                                     {
@@ -300,10 +300,12 @@ namespace Norvoto.Data.TallyClient
                             }
                             catch (Exception)
                             {
+                                throw;
                             }
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                 }
@@ -329,7 +331,7 @@ namespace Norvoto.Data.TallyClient
         {
             byte[] bytes = new byte[Request.ResponseData.Length];
 
-            ASCIIEncoding encoding = new ASCIIEncoding();
+            UTF8Encoding encoding = new UTF8Encoding();
             bytes = encoding.GetBytes(Request.ResponseData);
 
             MemoryStream ms = new MemoryStream(bytes);
@@ -404,6 +406,7 @@ namespace Norvoto.Data.TallyClient
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -624,7 +627,7 @@ namespace Norvoto.Data.TallyClient
                 Add(kvp.Value);
 
             }
-            if(!string.IsNullOrEmpty(SOAP1) || !string.IsNullOrEmpty(SOAP2))
+            if(string.IsNullOrEmpty(_SOAPText) && (!string.IsNullOrEmpty(SOAP1) || !string.IsNullOrEmpty(SOAP2)))
                 _SOAPText = string.Format("{0} {1}", SOAP1,SOAP2);
             if(!string.IsNullOrEmpty(this._SOAPText) && !_SOAPText.Contains("</ENVELOPE>"))
             _SOAPText = string.Format("{0} {1}",_SOAPText,GetFooterRequest());
