@@ -235,7 +235,7 @@ namespace Backend.Tests
         }
 
         // The voucher XML: a debit is ISDEEMEDPOSITIVE Yes with a negative amount (bills too), dates (UDF dates too)
-        // as yyyyMMdd, flags as Yes/No, text escaped.
+        // as yyyyMMdd, flags as Yes/No, text (bank allocations too) escaped; an entry with stock items carries its own amount once.
         [Theory]
         [InlineData(250.5, "Yes", "-250.50")]
         [InlineData(-250.5, "No", "250.50")]
@@ -243,8 +243,11 @@ namespace Backend.Tests
         {
             TTransaction tran = new TTransaction { VoucherType = "Journal", Date = new DateTime(2024, 4, 5), IsPostDated = true, VoucherNumber = "J-1", Narration = "Fees & <charges>" };
             tran.CustomDetails.Add(new TCustomDetails { XMLTAG = "DueOn", Type = "Date", Value = "2024-04-30" });
-            Detail(tran, new TLedger { Name = "Party & Co", IsBillByBill = true }, amount);
-            Detail(tran, new TLedger { Name = "Fees" }, -amount);
+            TTranDetails partyLine = Detail(tran, new TLedger { Name = "Party & Co", IsBillByBill = true }, amount);
+            partyLine.BankAllocations.Add(new TBankAllocation(partyLine) { BankName = "Bank & Trust", Party = "Landlord & Sons", Amount = amount });
+            TTranDetails fees = Detail(tran, new TLedger { Name = "Fees" }, -amount);
+            fees.InventoryDetails.Add(new TInventoryDetails(fees) { ItemName = new TProduct { Name = "Filing" }, ActulaQty = 1, Rate = 50, Amount = 50 });
+            fees.InventoryDetails.Add(new TInventoryDetails(fees) { ItemName = new TProduct { Name = "Stamps" }, ActulaQty = 2, Rate = 100.25, Amount = 200.5 });
 
             XmlElement voucher = (XmlElement)new VoucherXml().Of(tran).SelectSingleNode("VOUCHER");
             XmlNode party = voucher.SelectSingleNode("ALLLEDGERENTRIES.LIST");
@@ -252,11 +255,31 @@ namespace Backend.Tests
             Assert.Equal(deemedPositive, party.SelectSingleNode("ISDEEMEDPOSITIVE").InnerText);
             Assert.Equal(finalAmount, party.SelectSingleNode("AMOUNT").InnerText);
             Assert.Equal(finalAmount, party.SelectSingleNode("BILLALLOCATIONS.LIST/AMOUNT").InnerText);
+            Assert.Equal("Bank & Trust", party.SelectSingleNode("BANKALLOCATIONS.LIST/BANKNAME").InnerText);
+            Assert.Equal("Landlord & Sons", party.SelectSingleNode("BANKALLOCATIONS.LIST/PAYMENTFAVOURING").InnerText);
+            Assert.Equal(new[] { fees.FinalAmount }, voucher.SelectNodes("ALLLEDGERENTRIES.LIST[LEDGERNAME='Fees']/AMOUNT").Cast<XmlNode>().Select(n => n.InnerText));
             Assert.Equal("20240405", voucher.SelectSingleNode("DATE").InnerText);
             Assert.Equal("Yes", voucher.SelectSingleNode("ISPOSTDATED").InnerText);
             Assert.Equal("No", voucher.SelectSingleNode("ISINVOICE").InnerText);
             Assert.Equal("Fees & <charges>", voucher.SelectSingleNode("NARRATION").InnerText);
             Assert.Equal("20240430", voucher.GetElementsByTagName("UDF:DUEON")[0].InnerText);
+        }
+
+        // A service tax invoice without separate cess ledgers posts the cess to the service tax ledger.
+        [Fact]
+        public void VoucherXml_ServiceTaxInvoiceWithoutCessLedgers()
+        {
+            TLedger client = new TLedger { Name = "Client", Group = Group("Sundry Debtors"), IsBillByBill = true };
+            TLedger serviceTax = new TLedger { Name = "Service Tax", IsServiceTaxApplicable = true, TaxHead = TaxHead.ServiceTax, Rate = 12, TaxClass = "Service Tax @ 12%", TaxType = "Service Tax" };
+            TTransaction invoice = new TTransaction { VoucherType = "Sales", VoucherNumber = "S-9", Date = new DateTime(2024, 4, 5), IsInvoice = true, PartyLedgerName = client };
+            Detail(invoice, client, 1120);
+            TTranDetails income = Detail(invoice, new TLedger { Name = "Consulting", Group = Group("Sales Accounts"), IsServiceTaxApplicable = true }, -1000);
+            income.InventoryDetails.Add(new TInventoryDetails(income) { ItemName = new TProduct { Name = "Advice" }, ActulaQty = 1, Rate = 1000, Amount = 1000 });
+            Detail(invoice, serviceTax, -120);
+
+            XmlElement voucher = (XmlElement)new VoucherXml().Of(invoice).SelectSingleNode("VOUCHER");
+            foreach (string cess in new[] { "OutputEducationCess", "OutputSecondryEducationCess" })
+                Assert.Equal("Service Tax", voucher.SelectSingleNode("//SUBCATEGORYALLOCATION.LIST[SUBCATEGORY='" + cess + "']/DUTYLEDGER").InnerText);
         }
 
         [Theory]

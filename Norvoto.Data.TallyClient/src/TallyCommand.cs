@@ -1357,8 +1357,8 @@ namespace Norvoto.Data.TallyClient
                         msg = msg + GetTaxSubCategory(Invitem, loan, "Expenses", 0, 0);
                         msg = msg + GetTaxSubCategory(Invitem, sTax, "Output Service Tax", Invitem.Amount, sTax.Rate);
                         double cessamt = (Invitem.AssessableValue * sTax.Rate) / 100;
-                        msg = msg + GetTaxSubCategory(Invitem, eduTax, "OutputEducationCess", cessamt, 2);
-                        msg = msg + GetTaxSubCategory(Invitem, secEduTax, "OutputSecondryEducationCess", cessamt, 1);
+                        msg = msg + GetTaxSubCategory(Invitem, eduTax ?? sTax, "OutputEducationCess", cessamt, 2);
+                        msg = msg + GetTaxSubCategory(Invitem, secEduTax ?? sTax, "OutputSecondryEducationCess", cessamt, 1);
                     }
                     msg = msg + "</TAXOBJECTALLOCATIONS.LIST>";
                 }
@@ -1419,8 +1419,8 @@ namespace Norvoto.Data.TallyClient
             "                        <INSTRUMENTDATE>" + ba.ToString(ba.InstrumentDate) + "</INSTRUMENTDATE> \r\n" +
             "                        <BANKERSDATE>" + ba.ToString(ba.BankerDate) + "</BANKERSDATE>\r\n" +
             "                        <TRANSACTIONTYPE>" + ba.InstrumentType + "</TRANSACTIONTYPE> \r\n" +
-            "                        <BANKNAME>" + ba.BankName + "</BANKNAME> \r\n" +
-            "                        <PAYMENTFAVOURING>" + ba.Party + "</PAYMENTFAVOURING> \r\n" +
+            "                        <BANKNAME>" + ba.ToStrig(ba.BankName) + "</BANKNAME> \r\n" +
+            "                        <PAYMENTFAVOURING>" + ba.ToStrig(ba.Party) + "</PAYMENTFAVOURING> \r\n" +
             "                        <STATUS>No</STATUS> \r\n" +
             "                        <INSTRUMENTNUMBER>" + ba.InstrumentNumber + "</INSTRUMENTNUMBER> \r\n" +
             "                        <CHEQUEPRINTED> 1</CHEQUEPRINTED> \r\n" +
@@ -1448,17 +1448,12 @@ namespace Norvoto.Data.TallyClient
         "                               <REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>\r\n" +
         "                               <ISPARTYLEDGER>No</ISPARTYLEDGER>";
 
-            if (TranDetails.InventoryDetails.Count == 0)
-                msg = msg+"<AMOUNT>" + TranDetails.FinalAmount + "</AMOUNT>";
+            msg = msg+"<AMOUNT>" + TranDetails.FinalAmount + "</AMOUNT>";
             foreach (TInventoryDetails Invdetail in TranDetails.InventoryDetails)
             {
                 if (Invdetail.IsUpdateMaster)
                 {
                     UpdateItemRequest(Invdetail.ItemName);
-                }
-                if (Invdetail.Amount != 0)
-                {
-                    msg =string.Format("{0}<AMOUNT>{1}</AMOUNT>", msg, Invdetail.FinalAmount);
                 }
                  msg =msg+ "<INVENTORYALLOCATIONS.LIST>\r\n" +
         "                                        <BASICUSERDESCRIPTION.LIST TYPE=\"String\">\r\n" +
